@@ -9,12 +9,11 @@ namespace CronDesigner.PreparationImpression
     public enum TypeAction
     {
         /// <summary>
-        /// Creation is pinned to 0 and the later members number on from it, so inserting a member
-        /// shifts every stored value after it.
+        /// Chaque membre porte son numéro stocké : en insérer un ne décale aucune valeur.
         /// </summary>
         [Description("Création")] Creation = 0,
-        [Description("Impression")] Impression,
-        [Description("Ré-impression")] ReImpression
+        [Description("Impression")] Impression = 1,
+        [Description("Ré-impression")] ReImpression = 2
     }
     /// <summary>
     /// statut d'impression
@@ -22,12 +21,12 @@ namespace CronDesigner.PreparationImpression
     public enum StatutImpression
     {
         /// <summary>
-        /// Printed is 0, so a default StatutImpression reads as already printed.
+        /// ToPrint vaut 0 : un StatutImpression par défaut est à imprimer.
         /// </summary>
         [Description("Imprimé")]
-        Printed = 0,
+        Printed = 1,
         [Description("A imprimer")] 
-        ToPrint
+        ToPrint = 0
     }
 
     /// <summary>
