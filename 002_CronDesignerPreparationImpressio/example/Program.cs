@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Text;
 using CronDesigner.PreparationImpression;
 
 namespace CronDesigner.PreparationImpression.Exemple
@@ -11,6 +12,7 @@ namespace CronDesigner.PreparationImpression.Exemple
     {
         private static void Main()
         {
+            Console.OutputEncoding = new UTF8Encoding(false);
             foreach (Type type in new[] { typeof(TypeAction), typeof(StatutImpression), typeof(TypeImpression) })
             {
                 foreach (Enum valeur in Enum.GetValues(type))
