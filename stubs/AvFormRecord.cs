@@ -12,11 +12,11 @@ namespace AvForm {
 
         public AvFormRecord(RecordMetier Fiche) {
             Text = Fiche.GetTitre();
-            ClientSize = new Size(Fiche.Width, Fiche.Height + 35);
             FlowLayoutPanel boutons = new FlowLayoutPanel();
             boutons.Dock = DockStyle.Bottom;
             boutons.FlowDirection = FlowDirection.RightToLeft;
             boutons.Height = 35;
+            ClientSize = new Size(Fiche.Width, Fiche.Height + boutons.Height);
             Button annuler = new Button();
             annuler.Text = LoadPack.Translate("Annuler");
             annuler.Click += delegate { Close(); };

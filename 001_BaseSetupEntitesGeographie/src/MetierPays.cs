@@ -42,43 +42,43 @@ namespace RepMetier {
         private string _NomTaxe2 = "";
         
         public string GetPaysPays() { return _Pays; }
-        public void SetPaysPays(string value) { _Pays = value ?? ""; }
+        public void SetPaysPays(string value) { _Pays = value; }
         
         public string GetPaysProvince() { return _Province; }
-        public void SetPaysProvince(string value) { _Province = value ?? ""; }
+        public void SetPaysProvince(string value) { _Province = value; }
         
         public string GetPaysCodeISO() { return _CodeISO; }
-        public void SetPaysCodeISO(string value) { _CodeISO = value ?? ""; }
+        public void SetPaysCodeISO(string value) { _CodeISO = value; }
         
         public int GetPaysCodeISO3166n1() { return _CodeISO3166n1; }
         public void SetPaysCodeISO3166n1(int value) { _CodeISO3166n1 = value; }
         
         public string GetPaysCodeISO3166a2() { return _CodeISO3166a2; }
-        public void SetPaysCodeISO3166a2(string value) { _CodeISO3166a2 = value ?? ""; }
+        public void SetPaysCodeISO3166a2(string value) { _CodeISO3166a2 = value; }
         
         public string GetPaysCodeISO3166a3() { return _CodeISO3166a3; }
-        public void SetPaysCodeISO3166a3(string value) { _CodeISO3166a3 = value ?? ""; }
+        public void SetPaysCodeISO3166a3(string value) { _CodeISO3166a3 = value; }
         
         public string GetPaysPrefixTelephoneInternational() { return _PrefixTelephoneInternational; }
-        public void SetPaysPrefixTelephoneInternational(string value) { _PrefixTelephoneInternational = value ?? ""; }
+        public void SetPaysPrefixTelephoneInternational(string value) { _PrefixTelephoneInternational = value; }
         
         public string GetPaysRegexTel1() { return _RegexTel1; }
-        public void SetPaysRegexTel1(string value) { _RegexTel1 = value ?? ""; }
+        public void SetPaysRegexTel1(string value) { _RegexTel1 = value; }
         
         public string GetPaysRegexTel2() { return _RegexTel2; }
-        public void SetPaysRegexTel2(string value) { _RegexTel2 = value ?? ""; }
+        public void SetPaysRegexTel2(string value) { _RegexTel2 = value; }
         
         public string GetPaysRegexATel1() { return _RegexATel1; }
-        public void SetPaysRegexATel1(string value) { _RegexATel1 = value ?? ""; }
+        public void SetPaysRegexATel1(string value) { _RegexATel1 = value; }
         
         public string GetPaysRegexAFax() { return _RegexAFax; }
-        public void SetPaysRegexAFax(string value) { _RegexAFax = value ?? ""; }
+        public void SetPaysRegexAFax(string value) { _RegexAFax = value; }
         
         public string GetPaysNomTaxe1() { return _NomTaxe1; }
-        public void SetPaysNomTaxe1(string value) { _NomTaxe1 = value ?? ""; }
+        public void SetPaysNomTaxe1(string value) { _NomTaxe1 = value; }
         
         public string GetPaysNomTaxe2() { return _NomTaxe2; }
-        public void SetPaysNomTaxe2(string value) { _NomTaxe2 = value ?? ""; }
+        public void SetPaysNomTaxe2(string value) { _NomTaxe2 = value; }
         
         /// <summary>
         /// Construit le Metier depuis la ligne de la table pays que tient le lecteur du contexte.
